@@ -40,8 +40,7 @@ public class floatArray9 : IDisposable {
     } 
     get {
       IntPtr cPtr = mmapiPINVOKE.floatArray9_data_get(swigCPtr);
-      // Created non-owning, so disposing it never frees the buffer; it is valid only while this
-      // array is alive.
+      // Points into this array's own buffer: valid only while this array is alive.
       SWIGTYPE_p_float ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_float(cPtr, false);
       return ret;
     } 
